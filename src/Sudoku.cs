@@ -230,6 +230,7 @@ namespace CymeVio
                             _bChanged = true;
                         }
                     }
+                    else { _bChanged = true; }
                 }
                 else { _bChanged = true; }
             }
@@ -2053,6 +2054,7 @@ namespace CymeVio
                                 _bChanged = true;
                             }
                         }
+                        else { _bChanged = true; }
                     }
                     else { _bChanged = true; }
                 }
