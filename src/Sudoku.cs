@@ -242,16 +242,13 @@ namespace CymeVio
         }
 
         /// <summary>
-        /// Acts only when all four Back-up slots are in use. The slots shift up by one and buCnt
-        /// ends at 3. With fewer snapshots, nothing is removed.
+        /// Drops the newest Back-up snapshot, the one the last Solve call recorded, by stepping
+        /// buCnt back. The older snapshots stay in their slots.
         /// </summary>
         private void RollBackSaved()
         {
-            if (buCnt == 4)
+            if (buCnt > 0)
             {
-                buRCa4 = CopyArray(buRCa3);
-                buRCa3 = CopyArray(buRCa2);
-                buRCa2 = CopyArray(buRCa1);
                 buCnt--;
             }
         }
