@@ -1955,7 +1955,7 @@ namespace CymeVio
 
         /// <summary>
         /// Solves to the end in one click. It uses the same stages as Solve and guesses when they
-        /// stall. RCa1 to RCa4 hold the grid before each of up to four guesses. On a contradiction,
+        /// stall. RCa1 to RCa6 hold the grid before each of up to six guesses. On a contradiction,
         /// the grid goes back to the snapshot that matches the guess count in cAll.
         /// </summary>
         private void btnNow_Click(object sender, EventArgs e)
@@ -2076,7 +2076,7 @@ namespace CymeVio
                         bDone = true;
                     }
                 }
-                // Stalled without a solution: snapshot, then guess. Only the first four stalls
+                // Stalled without a solution: snapshot, then guess. Only the first six stalls
                 // save and guess; cAll counts every stall.
                 if (!bDone && !_bChanged)
                 {
@@ -2098,6 +2098,16 @@ namespace CymeVio
                     if (cAll == 4)
                     {
                         RCa4 = CopyArray(RCa);
+                        Guess(cAll);
+                    }
+                    if (cAll == 5)
+                    {
+                        RCa5 = CopyArray(RCa);
+                        Guess(cAll);
+                    }
+                    if (cAll == 6)
+                    {
+                        RCa6 = CopyArray(RCa);
                         Guess(cAll);
                     }
                     cAll++;
