@@ -2340,10 +2340,10 @@ namespace CymeVio
             int a = _randomGenerator.Next(1, 4);
             if (a == 2)
             {
+                this.Text = "Sudoku Cheater *";
                 // BuildPuzzle clears the grid when it fails, so it is retried until it succeeds.
                 while (!BuildPuzzle())
                 {
-                    this.Text = "Sudoku Cheater *";
                 }
                 MakeFuzzy();
             }
