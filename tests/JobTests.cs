@@ -1,0 +1,202 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CymeVio.Tests
+{
+    public class JobTests
+    {
+        [Fact]
+        public void WindowOpensWithAnEmptyGrid()
+        {
+            using (var ui = new FormDriver())
+            {
+                Assert.True(ui.Form.Visible);
+                Assert.Equal("Sudoku Cheater", ui.Form.Text);
+                Assert.Equal(81, ui.Cells().Count(c => c == string.Empty));
+            }
+        }
+
+        [Fact]
+        public void ErrorCheckFindsARepeatedDigitInARow()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Type(FormDriver.Puzzle1);
+                Assert.Equal(new[] { "'s OK" }, ui.Click("btnErrorCheck"));
+                ui.Cell(1, 1).Text = "9";
+                Assert.StartsWith("There are Errors", ui.Click("btnErrorCheck").Single());
+            }
+        }
+
+        [Fact]
+        public void ClearEmptiesTheGrid()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Type(FormDriver.Puzzle1);
+                ui.Click("btnClear");
+                Assert.All(ui.Cells(), c => Assert.Equal(string.Empty, c));
+            }
+        }
+
+        [Fact]
+        public void CleanUpBlanksCandidateListsAndKeepsSolvedDigits()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Type(FormDriver.Puzzle1);
+                ui.Click("btnSolve");
+                string[] before = ui.Cells();
+                Assert.Contains(before, c => c.Length > 1);
+                ui.Click("btnCleanUp");
+                Assert.Equal(before.Select(c => c.Length > 1 ? string.Empty : c), ui.Cells());
+            }
+        }
+
+        [Fact]
+        public void RestartBringsBackTheSavedGrid()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Type(FormDriver.Puzzle1);
+                ui.Click("btnSolve");
+                ui.Click("btnSolve");
+                string[] saved = ui.Cells().Select(c => c.Length > 1 ? string.Empty : c).ToArray();
+                ui.Click("btnSave");
+                ui.Click("btnSolve");
+                Assert.NotEqual(saved, ui.Cells());
+                ui.Click("btnReStart");
+                Assert.Equal(saved, ui.Cells());
+            }
+        }
+
+        [Fact]
+        public void AboutShowsThreeMessagesAndCopiesTheAddress()
+        {
+            using (var ui = new FormDriver())
+            {
+                Clipboard.Clear();
+                var shown = ui.Click("btnAbout");
+                Assert.Equal(3, shown.Count);
+                Assert.StartsWith("My name is", shown[0]);
+                Assert.Contains("jordan.pike@mail.example", shown[1]);
+                Assert.StartsWith("I Just Added the Create Puzzle Button", shown[2]);
+                Assert.Equal("jordan.pike@mail.example", Clipboard.GetText());
+            }
+        }
+
+        [Fact]
+        public void SolveClicksThroughPuzzle4WithoutAFalseDeadEnd()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Type(FormDriver.Puzzle4);
+                for (int click = 1; click < 100; click++)
+                {
+                    var shown = ui.Click("btnSolve");
+                    if (shown.Count > 0)
+                    {
+                        Assert.Equal(new[] { " All Done\nNo Errors" }, shown);
+                        break;
+                    }
+                    Assert.False(ui.Get<Button>("button1").Visible, "Help Me! at click " + click);
+                }
+                Assert.True(FormDriver.IsSolved(ui.Cells()));
+                Assert.True(FormDriver.KeepsGivens(FormDriver.Puzzle4, ui.Cells()));
+            }
+        }
+
+        [Fact]
+        public void SolveReportsARepeatedGiven()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Type("9" + FormDriver.Puzzle1.Substring(1));
+                Assert.StartsWith("There are Errors", ui.Click("btnSolve").Single());
+            }
+        }
+
+        [Fact]
+        public void DeadEndOffersHelpMe()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Type(FormDriver.Puzzle1);
+                for (int click = 1; click < 10; click++)
+                {
+                    ui.Click("btnSolve");
+                    Assert.False(ui.Get<Button>("button1").Visible, "Help Me! at click " + click);
+                }
+                ui.Click("btnSolve");
+                Assert.True(ui.Get<Button>("button1").Visible);
+                Assert.StartsWith("I have run out of ideas", ui.Click("button1").Single());
+            }
+        }
+
+        [Fact]
+        public void BackUpAfterADeadEndStepsBackOneClickAtATime()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Type(FormDriver.Puzzle1);
+                var before = new string[11];
+                for (int click = 1; click <= 10; click++)
+                {
+                    before[click] = ui.Screen();
+                    ui.Click("btnSolve");
+                }
+                Assert.True(ui.Get<Button>("button1").Visible);
+                for (int click = 9; click >= 7; click--)
+                {
+                    ui.Click("btnBackUp");
+                    Assert.Equal(before[click], ui.Screen());
+                }
+            }
+        }
+
+        [Fact]
+        public void GetAnwserSolvesAPuzzleThatNeedsGuessing()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Type(FormDriver.Puzzle1);
+                ui.Click("btnNow");
+                Assert.True(FormDriver.IsSolved(ui.Cells()));
+                Assert.True(FormDriver.KeepsGivens(FormDriver.Puzzle1, ui.Cells()));
+            }
+        }
+
+        [Fact]
+        public void GetAnwserLeavesABrokenPuzzleAsItWas()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Type("9" + FormDriver.Puzzle1.Substring(1));
+                string before = ui.Screen();
+                ui.Click("btnNow");
+                Assert.Equal(before, ui.Screen());
+            }
+        }
+
+        [Fact]
+        public void NewPuzzleMarksEveryGeneratedPuzzle()
+        {
+            using (var ui = new FormDriver())
+            {
+                for (int click = 0; click < 30; click++)
+                {
+                    int next = ui.Get<int>("nWhich");
+                    ui.Click("button2");
+                    bool generated = ui.Get<int>("nWhich") == next;
+                    Assert.Equal(generated ? "Sudoku Cheater *" : "Sudoku Cheater", ui.Form.Text);
+                    Assert.True(ui.Cells().Count(c => c.Length == 1) >= 17);
+                    if (generated || next != 20)
+                    {
+                        Assert.False(FormDriver.HasRepeat(ui.Cells()));
+                    }
+                }
+            }
+        }
+    }
+}
