@@ -51,6 +51,17 @@ namespace CymeVio.Tests
         }
 
         /// <summary>
+        /// Puts 81 cell texts, row by row, into the grid.
+        /// </summary>
+        public void Type(string[] cells)
+        {
+            for (int i = 0; i < 81; i++)
+            {
+                Cell(i % 9 + 1, i / 9 + 1).Text = cells[i];
+            }
+        }
+
+        /// <summary>
         /// The 81 cell texts, row by row.
         /// </summary>
         public string[] Cells()

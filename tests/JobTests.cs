@@ -24,6 +24,8 @@ namespace CymeVio.Tests
             {
                 ui.Type(FormDriver.Puzzle1);
                 Assert.Equal(new[] { "'s OK" }, ui.Click("btnErrorCheck"));
+                ui.Click("btnSolve");
+                Assert.Equal(new[] { "'s OK" }, ui.Click("btnErrorCheck"));
                 ui.Cell(1, 1).Text = "9";
                 Assert.StartsWith("There are Errors", ui.Click("btnErrorCheck").Single());
             }
@@ -137,10 +139,10 @@ namespace CymeVio.Tests
         [Fact]
         public void BackUpAfterADeadEndStepsBackOneClickAtATime()
         {
+            var before = new string[11];
             using (var ui = new FormDriver())
             {
                 ui.Type(FormDriver.Puzzle1);
-                var before = new string[11];
                 for (int click = 1; click <= 10; click++)
                 {
                     before[click] = ui.Screen();
@@ -152,6 +154,17 @@ namespace CymeVio.Tests
                     ui.Click("btnBackUp");
                     Assert.Equal(before[click], ui.Screen());
                 }
+            }
+            // A dead end at the second click, with only two snapshots taken.
+            using (var ui = new FormDriver())
+            {
+                string[] start = before[9].Split('|');
+                ui.Type(start);
+                ui.Click("btnSolve");
+                ui.Click("btnSolve");
+                Assert.True(ui.Get<Button>("button1").Visible);
+                ui.Click("btnBackUp");
+                Assert.Equal(start, ui.Cells());
             }
         }
 
