@@ -24,21 +24,23 @@ namespace CymeVio.Tests
                 ui.Type(FormDriver.Puzzle1);
                 Assert.Empty(ui.Click("pbPrint"));
             }
-            string pdf = null;
-            for (int wait = 0; wait < 120 && pdf == null; wait++)
+            // cups-pdf writes the file in place: read it again until it is whole.
+            string text = string.Empty;
+            for (int wait = 0; wait < 120 && !text.Contains("Sudoku Cheater"); wait++)
             {
                 Thread.Sleep(500);
-                pdf = Directory.GetFiles(folder, "*.pdf").Except(old).FirstOrDefault();
+                string pdf = Directory.GetFiles(folder, "*.pdf").Except(old).FirstOrDefault();
+                if (pdf != null)
+                {
+                    var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -")
+                    {
+                        RedirectStandardOutput = true,
+                        UseShellExecute = false
+                    });
+                    text = pdftotext.StandardOutput.ReadToEnd();
+                    pdftotext.WaitForExit();
+                }
             }
-            Assert.NotNull(pdf);
-            Thread.Sleep(1000);
-            var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -")
-            {
-                RedirectStandardOutput = true,
-                UseShellExecute = false
-            });
-            string text = pdftotext.StandardOutput.ReadToEnd();
-            pdftotext.WaitForExit();
             Assert.Contains("Sudoku Cheater", text);
             Assert.Equal(FormDriver.Puzzle1.Where(char.IsDigit).OrderBy(c => c), text.Where(char.IsDigit).OrderBy(c => c));
         }
