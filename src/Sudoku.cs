@@ -575,11 +575,12 @@ namespace CymeVio
         }
 
         /// <summary>
-        /// Blanks every cell still holding a candidate list, leaving only solved digits. It works
-        /// on RCa as last set and does not read the screen first.
+        /// Blanks every cell still holding a candidate list, leaving only solved digits. It reads
+        /// the screen first, so digits typed since the last Solve are kept.
         /// </summary>
         private void btnCleanUp_Click(object sender, EventArgs e)
         {
+            LoadArray();
             for (int c = 1; c < 10; c++)
             {
                 for (int r = 1; r < 10; r++)

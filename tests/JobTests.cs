@@ -48,11 +48,16 @@ namespace CymeVio.Tests
             using (var ui = new FormDriver())
             {
                 ui.Type(FormDriver.Puzzle1);
+                ui.Click("btnCleanUp");
+                Assert.Equal(ui.Cells(), FormDriver.Puzzle1.Select(c => c == '.' ? string.Empty : c.ToString()));
                 ui.Click("btnSolve");
+                Assert.Equal("367", ui.Cell(1, 1).Text);
+                ui.Cell(1, 1).Text = "3";
                 string[] before = ui.Cells();
                 Assert.Contains(before, c => c.Length > 1);
                 ui.Click("btnCleanUp");
                 Assert.Equal(before.Select(c => c.Length > 1 ? string.Empty : c), ui.Cells());
+                Assert.Equal("3", ui.Cell(1, 1).Text);
             }
         }
 
