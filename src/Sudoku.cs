@@ -594,8 +594,8 @@ namespace CymeVio
             MoveBackToScreen();
         }
         /// <summary>
-        /// Text dump for the error message. Each output line holds one first-index value, so a line
-        /// lists one screen column top to bottom. Open cells show as #.
+        /// Text dump for the error message. Each output line is one screen row, left to right, top
+        /// row first. Open cells show as #.
         /// </summary>
         private String ShowTable()
         {
@@ -604,10 +604,10 @@ namespace CymeVio
             {
                 for (int j = 1; j < 10; j++)
                 {
-                    if (RCa[i, j].Length != 1)
+                    if (RCa[j, i].Length != 1)
                         RCaTable = RCaTable + "#\t";
                     else
-                        RCaTable = RCaTable + RCa[i, j] + "\t";
+                        RCaTable = RCaTable + RCa[j, i] + "\t";
                 }
                 RCaTable = RCaTable + "\n\n";
             }

@@ -32,6 +32,19 @@ namespace CymeVio.Tests
         }
 
         [Fact]
+        public void ErrorCheckTableShowsScreenRowsAsLines()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Cell(1, 1).Text = "5";
+                ui.Cell(2, 1).Text = "5";
+                string[] lines = ui.Click("btnErrorCheck").Single().Split('\n');
+                Assert.Equal("There are Errors: Look", lines[0]);
+                Assert.Equal("5\t5\t#\t#\t#\t#\t#\t#\t#\t", lines[1]);
+            }
+        }
+
+        [Fact]
         public void ClearEmptiesTheGrid()
         {
             using (var ui = new FormDriver())
