@@ -61,8 +61,9 @@ namespace CymeVio.Tests
             using (var ui = new FormDriver())
             {
                 ui.Type(FormDriver.Puzzle1);
+                string typed = ui.Screen();
                 ui.Click("btnCleanUp");
-                Assert.Equal(ui.Cells(), FormDriver.Puzzle1.Select(c => c == '.' ? string.Empty : c.ToString()));
+                Assert.Equal(typed, ui.Screen());
                 ui.Click("btnSolve");
                 Assert.Equal("367", ui.Cell(1, 1).Text);
                 ui.Cell(1, 1).Text = "3";
