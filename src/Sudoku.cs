@@ -2078,9 +2078,10 @@ namespace CymeVio
                     }
                 }
                 // Stalled without a solution: snapshot, then guess. Only the first six stalls
-                // save and guess; cAll counts every stall.
+                // save and guess; cAll counts every stall, and a seventh ends the search.
                 if (!bDone && !_bChanged)
                 {
+                    if (cAll > 6) break;
                     if (cAll == 1)
                     {
                         RCa1 = CopyArray(RCa);

@@ -196,6 +196,10 @@ namespace CymeVio.Tests
                 ui.Click("btnNow");
                 Assert.True(FormDriver.IsSolved(ui.Cells()));
                 Assert.True(FormDriver.KeepsGivens(FormDriver.Puzzle1, ui.Cells()));
+                // An empty grid has no two-candidate cell to guess: the search ends.
+                ui.Click("btnClear");
+                ui.Click("btnNow");
+                Assert.All(ui.Cells(), c => Assert.Equal("123456789", c));
             }
         }
 
