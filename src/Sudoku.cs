@@ -2459,7 +2459,7 @@ namespace CymeVio
                         MoveBackToScreen();
                         return true;
                     }
-                    array.Add(RCa);
+                    array.Add(CopyArray(RCa));
                     for (int c = 1; c < 10; c++)
                     {
                         for (int r = 1; r < 10; r++)
