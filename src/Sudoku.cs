@@ -780,8 +780,8 @@ namespace CymeVio
                     }
                 }
             }
-            // Same test again, with the first and second array indices exchanged in every RCa
-            // access.
+            // Same test again along the box's first-index lines: g is the line and h runs over
+            // the second index outside the box.
             for (int k = 0; k < 9; k++)
             {
                 if (!IsThisInTheQuad(aAllNums[k], LowerBoundX, UpperBoundX, LowerBoundY, UpperBoundY))
@@ -793,7 +793,7 @@ namespace CymeVio
                         {
                             if (h < LowerBoundY || h > UpperBoundY)
                             {
-                                if (RCa[h, g].IndexOf(aAllNums[k]) != -1)
+                                if (RCa[g, h].IndexOf(aAllNums[k]) != -1)
                                 {
                                     bTestRow = false;
                                     break;
@@ -808,9 +808,9 @@ namespace CymeVio
                                 {
                                     for (int y = LowerBoundY; y <= UpperBoundY; y++)
                                     {
-                                        if (RCa[y, x].IndexOf(aAllNums[k]) != -1)
+                                        if (RCa[x, y].IndexOf(aAllNums[k]) != -1)
                                         {
-                                            RCa[y, x] = RCa[y, x].Replace(aAllNums[k], string.Empty);
+                                            RCa[x, y] = RCa[x, y].Replace(aAllNums[k], string.Empty);
                                             retCount++;
                                         }
                                     }

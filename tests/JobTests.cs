@@ -144,7 +144,7 @@ namespace CymeVio.Tests
             using (var ui = new FormDriver())
             {
                 ui.Type(FormDriver.Puzzle1);
-                for (int click = 1; click < 10; click++)
+                for (int click = 1; click < 9; click++)
                 {
                     ui.Click("btnSolve");
                     Assert.False(ui.Get<Button>("button1").Visible, "Help Me! at click " + click);
@@ -158,17 +158,17 @@ namespace CymeVio.Tests
         [Fact]
         public void BackUpAfterADeadEndStepsBackOneClickAtATime()
         {
-            var before = new string[11];
+            var before = new string[10];
             using (var ui = new FormDriver())
             {
                 ui.Type(FormDriver.Puzzle1);
-                for (int click = 1; click <= 10; click++)
+                for (int click = 1; click <= 9; click++)
                 {
                     before[click] = ui.Screen();
                     ui.Click("btnSolve");
                 }
                 Assert.True(ui.Get<Button>("button1").Visible);
-                for (int click = 9; click >= 7; click--)
+                for (int click = 8; click >= 6; click--)
                 {
                     ui.Click("btnBackUp");
                     Assert.Equal(before[click], ui.Screen());
@@ -177,7 +177,7 @@ namespace CymeVio.Tests
             // A dead end at the second click, with only two snapshots taken.
             using (var ui = new FormDriver())
             {
-                string[] start = before[9].Split('|');
+                string[] start = before[8].Split('|');
                 ui.Type(start);
                 ui.Click("btnSolve");
                 ui.Click("btnSolve");
