@@ -387,12 +387,11 @@ namespace CymeVio
             if (ColX < 4 && RowY < 4)
             {
                 b = CheckThirdrant(ColX, RowY, 1, 3, 1, 3);
-                // After the box pass, a cell left with fewer than two characters returns false
-                // even if digits were removed. Only a cell that still has a choice reports the box
-                // result.
+                // After the box pass, a cell left with fewer than two characters returns at once
+                // and reports whether the box pass removed digits.
                 if (RCa[ColX, RowY].Length < 2)
                 {
-                    return false;
+                    return b;
                 }
 
             }
@@ -401,7 +400,7 @@ namespace CymeVio
                 b = CheckThirdrant(ColX, RowY, 4, 6, 1, 3);
                 if (RCa[ColX, RowY].Length < 2)
                 {
-                    return false;
+                    return b;
                 }
             }
             if (ColX > 6 && RowY < 4)
@@ -409,7 +408,7 @@ namespace CymeVio
                 b = CheckThirdrant(ColX, RowY, 7, 9, 1, 3);
                 if (RCa[ColX, RowY].Length < 2)
                 {
-                    return false;
+                    return b;
                 }
             }
 
@@ -418,7 +417,7 @@ namespace CymeVio
                 b = CheckThirdrant(ColX, RowY, 1, 3, 4, 6);
                 if (RCa[ColX, RowY].Length < 2)
                 {
-                    return false;
+                    return b;
                 }
             }
             if (ColX > 3 && ColX < 7 && RowY > 3 && RowY < 7)
@@ -426,7 +425,7 @@ namespace CymeVio
                 b = CheckThirdrant(ColX, RowY, 4, 6, 4, 6);
                 if (RCa[ColX, RowY].Length < 2)
                 {
-                    return false;
+                    return b;
                 }
             }
             if (ColX > 6 && RowY > 3 && RowY < 7)
@@ -434,7 +433,7 @@ namespace CymeVio
                 b = CheckThirdrant(ColX, RowY, 7, 9, 4, 6);
                 if (RCa[ColX, RowY].Length < 2)
                 {
-                    return false;
+                    return b;
                 }
             }
 
@@ -443,7 +442,7 @@ namespace CymeVio
                 b = CheckThirdrant(ColX, RowY, 1, 3, 7, 9);
                 if (RCa[ColX, RowY].Length < 2)
                 {
-                    return false;
+                    return b;
                 }
             }
             if (ColX > 3 && ColX < 7 && RowY > 6)
@@ -451,7 +450,7 @@ namespace CymeVio
                 b = CheckThirdrant(ColX, RowY, 4, 6, 7, 9);
                 if (RCa[ColX, RowY].Length < 2)
                 {
-                    return false;
+                    return b;
                 }
             }
             if (ColX > 6 && RowY > 6)
@@ -459,7 +458,7 @@ namespace CymeVio
                 b = CheckThirdrant(ColX, RowY, 7, 9, 7, 9);
                 if (RCa[ColX, RowY].Length < 2)
                 {
-                    return false;
+                    return b;
                 }
             }
             return b;
