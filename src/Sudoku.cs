@@ -1509,7 +1509,7 @@ namespace CymeVio
             SwapCols(a, b);
             a = _randomGenerator.Next(1, 4);
             b = _randomGenerator.Next(1, 4);
-            SwapQuad(1,2);
+            SwapQuad(a, b);
             MoveBackToScreen();
         }
         /// <summary>
