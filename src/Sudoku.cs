@@ -2214,6 +2214,7 @@ namespace CymeVio
             // and 1 wide.
             for (int i = 1; i < 9; i++)
             {
+                pen.Dispose();
                 if (i==3 || i==6) 
                     pen = new Pen(Color.Black, 2);
                 else
@@ -2242,6 +2243,10 @@ namespace CymeVio
                     }
                 }
             }
+            pen.Dispose();
+            myBrush.Dispose();
+            drawFormat.Dispose();
+            myFont.Dispose();
         }
 
         /// <summary>
