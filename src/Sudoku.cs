@@ -2338,7 +2338,7 @@ namespace CymeVio
         /// <summary>
         /// New Puzzle. Next(1, 4) gives 1-3, so one time in three a puzzle is generated and
         /// otherwise a built-in one is loaded. Either way the grid is shuffled and kept as the
-        /// Restart copy.
+        /// Restart copy, and the Back-up ring starts empty.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
@@ -2361,6 +2361,8 @@ namespace CymeVio
             SwapStuff();
             
             buRCa = CopyArray(RCa);
+            buCnt = 0;
+            btnBackUp.Enabled = false;
             MoveBackToScreen();
 
         }
