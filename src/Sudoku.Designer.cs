@@ -118,13 +118,13 @@ namespace CymeVio
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.btnErrorCheck = new System.Windows.Forms.Button();
             this.btnAbout = new System.Windows.Forms.PictureBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnHelpMe = new System.Windows.Forms.Button();
             this.btnNewIdea = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnBackUp = new System.Windows.Forms.Button();
             this.btnNow = new System.Windows.Forms.Button();
             this.pbPrint = new System.Windows.Forms.PictureBox();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnNewPuzzle = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.btnAbout)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbPrint)).BeginInit();
             this.SuspendLayout();
@@ -1003,17 +1003,17 @@ namespace CymeVio
             this.btnAbout.TabStop = false;
             this.btnAbout.Click += new System.EventHandler(this.btnAbout_Click);
             // 
-            // button1
+            // btnHelpMe
             // 
-            this.button1.BackColor = System.Drawing.Color.SandyBrown;
-            this.button1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button1.BackgroundImage")));
-            this.button1.Location = new System.Drawing.Point(373, 283);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 101;
-            this.button1.Text = "Help Me!";
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnHelpMe.BackColor = System.Drawing.Color.SandyBrown;
+            this.btnHelpMe.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnHelpMe.BackgroundImage")));
+            this.btnHelpMe.Location = new System.Drawing.Point(373, 283);
+            this.btnHelpMe.Name = "btnHelpMe";
+            this.btnHelpMe.Size = new System.Drawing.Size(75, 23);
+            this.btnHelpMe.TabIndex = 101;
+            this.btnHelpMe.Text = "Help Me!";
+            this.btnHelpMe.UseVisualStyleBackColor = false;
+            this.btnHelpMe.Click += new System.EventHandler(this.btnHelpMe_Click);
             // 
             // btnNewIdea
             // 
@@ -1072,16 +1072,16 @@ namespace CymeVio
             this.pbPrint.TabStop = false;
             this.pbPrint.Click += new System.EventHandler(this.pbPrint_Click);
             // 
-            // button2
+            // btnNewPuzzle
             // 
-            this.button2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button2.BackgroundImage")));
-            this.button2.Location = new System.Drawing.Point(220, 322);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(94, 23);
-            this.button2.TabIndex = 107;
-            this.button2.Text = "New Puzzle";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnNewPuzzle.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnNewPuzzle.BackgroundImage")));
+            this.btnNewPuzzle.Location = new System.Drawing.Point(220, 322);
+            this.btnNewPuzzle.Name = "btnNewPuzzle";
+            this.btnNewPuzzle.Size = new System.Drawing.Size(94, 23);
+            this.btnNewPuzzle.TabIndex = 107;
+            this.btnNewPuzzle.Text = "New Puzzle";
+            this.btnNewPuzzle.UseVisualStyleBackColor = true;
+            this.btnNewPuzzle.Click += new System.EventHandler(this.btnNewPuzzle_Click);
             // 
             // Sudoku
             // 
@@ -1090,13 +1090,13 @@ namespace CymeVio
             this.BackColor = System.Drawing.Color.PowderBlue;
             this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
             this.ClientSize = new System.Drawing.Size(619, 376);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnNewPuzzle);
             this.Controls.Add(this.pbPrint);
             this.Controls.Add(this.btnNow);
             this.Controls.Add(this.btnBackUp);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnNewIdea);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnHelpMe);
             this.Controls.Add(this.btnAbout);
             this.Controls.Add(this.btnErrorCheck);
             this.Controls.Add(this.btnCleanUp);
@@ -1286,13 +1286,13 @@ namespace CymeVio
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.Button btnErrorCheck;
         private System.Windows.Forms.PictureBox btnAbout;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnHelpMe;
         private System.Windows.Forms.Button btnNewIdea;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnBackUp;
         private System.Windows.Forms.Button btnNow;
         private System.Windows.Forms.PictureBox pbPrint;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnNewPuzzle;
 
     }
 }

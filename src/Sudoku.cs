@@ -58,7 +58,7 @@ namespace CymeVio
         private void Sudoku_Load(object sender, EventArgs e)
         {
             _bHaveBackUp = false;
-            button1.Visible = false;
+            btnHelpMe.Visible = false;
             btnReStart.Visible = false;
             btnBackUp.Enabled = false;
             btnNewIdea.Visible = false;
@@ -89,8 +89,8 @@ namespace CymeVio
                 if (!_bChanged)
                 {
                     RollBackSaved();
-                    toolTip1.SetToolTip(button1, "Looks like a dead end. You can take a guess.");
-                    button1.Visible = true;
+                    toolTip1.SetToolTip(btnHelpMe, "Looks like a dead end. You can take a guess.");
+                    btnHelpMe.Visible = true;
                 }
             }
         }
@@ -164,7 +164,7 @@ namespace CymeVio
                 btnBackUp.Enabled = true;
             }
 
-            button1.Visible = false;
+            btnHelpMe.Visible = false;
             // Cheapest pass first: strip digits solved in the same row, column and box. The sweep
             // repeats until a full sweep changes nothing.
             bool b = true;
@@ -310,7 +310,7 @@ namespace CymeVio
             return false;
 
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void btnHelpMe_Click(object sender, EventArgs e)
         {
             string str = "I have run out of ideas on what numbers to eliminate.\n\n";
             str += "I suggest you click on the word 'SAVE',\n";
@@ -2340,7 +2340,7 @@ namespace CymeVio
         /// otherwise a built-in one is loaded. Either way the grid is shuffled and kept as the
         /// Restart copy, and the Back-up ring starts empty.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnNewPuzzle_Click(object sender, EventArgs e)
         {
 
             int a = _randomGenerator.Next(1, 4);

@@ -121,7 +121,7 @@ namespace CymeVio.Tests
                         Assert.Equal(new[] { " All Done\nNo Errors" }, shown);
                         break;
                     }
-                    Assert.False(ui.Get<Button>("button1").Visible, "Help Me! at click " + click);
+                    Assert.False(ui.Get<Button>("btnHelpMe").Visible, "Help Me! at click " + click);
                 }
                 Assert.True(FormDriver.IsSolved(ui.Cells()));
                 Assert.True(FormDriver.KeepsGivens(FormDriver.Puzzle4, ui.Cells()));
@@ -147,11 +147,11 @@ namespace CymeVio.Tests
                 for (int click = 1; click < 9; click++)
                 {
                     ui.Click("btnSolve");
-                    Assert.False(ui.Get<Button>("button1").Visible, "Help Me! at click " + click);
+                    Assert.False(ui.Get<Button>("btnHelpMe").Visible, "Help Me! at click " + click);
                 }
                 ui.Click("btnSolve");
-                Assert.True(ui.Get<Button>("button1").Visible);
-                Assert.StartsWith("I have run out of ideas", ui.Click("button1").Single());
+                Assert.True(ui.Get<Button>("btnHelpMe").Visible);
+                Assert.StartsWith("I have run out of ideas", ui.Click("btnHelpMe").Single());
             }
         }
 
@@ -167,7 +167,7 @@ namespace CymeVio.Tests
                     before[click] = ui.Screen();
                     ui.Click("btnSolve");
                 }
-                Assert.True(ui.Get<Button>("button1").Visible);
+                Assert.True(ui.Get<Button>("btnHelpMe").Visible);
                 for (int click = 8; click >= 6; click--)
                 {
                     ui.Click("btnBackUp");
@@ -181,7 +181,7 @@ namespace CymeVio.Tests
                 ui.Type(start);
                 ui.Click("btnSolve");
                 ui.Click("btnSolve");
-                Assert.True(ui.Get<Button>("button1").Visible);
+                Assert.True(ui.Get<Button>("btnHelpMe").Visible);
                 ui.Click("btnBackUp");
                 Assert.Equal(start, ui.Cells());
             }
@@ -223,7 +223,7 @@ namespace CymeVio.Tests
                 for (int click = 0; click < 30; click++)
                 {
                     int next = ui.Get<int>("nWhich");
-                    ui.Click("button2");
+                    ui.Click("btnNewPuzzle");
                     bool generated = ui.Get<int>("nWhich") == next;
                     Assert.Equal(generated ? "Sudoku Cheater *" : "Sudoku Cheater", ui.Form.Text);
                     Assert.True(ui.Cells().Count(c => c.Length == 1) >= 17);
