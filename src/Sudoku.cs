@@ -1906,7 +1906,7 @@ namespace CymeVio
         }
         private void btnAbout_Click(object sender, EventArgs e)
         {
-            string Str = "My name is Jordan Pike\t\tbuild date: 11/20/2008\n\nI Realize Cheating at Sudoku is like\n";
+            string Str = "My name is Jordan Pike\t\tbuild date: " + BuildDate + "\n\nI Realize Cheating at Sudoku is like\n";
                    Str+="Cheating at Solitaire. What Satisfaction is there in\nPlaying if you Cheat?\n    (that was a rhetorical question)\n\n";
                    Str+="I didn't Write this Program because I want to Cheat\nI wrote the program to See If I could";
                    Str+="\n\nTake a Moment and Think of how you would Logically tell a Computer\nHow to Solve a Sudoku Puzzle\n";
