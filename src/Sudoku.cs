@@ -478,8 +478,7 @@ namespace CymeVio
                     {
                         if (RCa[i, j].Length == 1)
                         {
-                            int pInt;
-                            pInt = RCa[ColX, RowY].IndexOf(RCa[i, j]);
+                            int pInt = RCa[ColX, RowY].IndexOf(RCa[i, j]);
                             if (pInt != -1)
                             {
                                 RCa[ColX, RowY] = RCa[ColX, RowY].Replace(RCa[i, j], String.Empty);
@@ -496,7 +495,6 @@ namespace CymeVio
             // value reflects only the removals above.
             if (!b && !_bChanged)
             {
-                string[] str = { "1", "2", "3", "4", "5", "6", "7", "8", "9" };
                 int pInt = 0, pY = 0, cnt=0;
                 for (int z = 0; z < 9; z++)
                 {
@@ -505,7 +503,7 @@ namespace CymeVio
                     {
                         for (int i = LowerBoundX; i <= UpperBoundX; i++)
                         {
-                            if (RCa[i, j].IndexOf(str[z]) != -1)
+                            if (RCa[i, j].IndexOf(aAllNums[z]) != -1)
                             {
                                 cnt++;
                                 pInt = i;
@@ -516,9 +514,9 @@ namespace CymeVio
                     if (cnt == 1)
                     {
                         // Keeps a digit already solved in that cell from counting as a change.
-                        if (RCa[pInt, pY] != str[z])
+                        if (RCa[pInt, pY] != aAllNums[z])
                         {
-                            RCa[pInt, pY] = str[z];
+                            RCa[pInt, pY] = aAllNums[z];
                             _bChanged = true;
                         }
                     }
@@ -1520,8 +1518,7 @@ namespace CymeVio
             if (Row1 == Row2) return;
             for (int i = 1; i < 10; i++)
             {
-                string acc = "";
-                acc = RCa[Row1, i];
+                string acc = RCa[Row1, i];
                 RCa[Row1, i] = RCa[Row2, i];
                 RCa[Row2, i] = acc;
             }
@@ -1534,8 +1531,7 @@ namespace CymeVio
             if (Col1 == Col2) return;
             for (int i = 1; i < 10; i++)
             {
-                string acc = "";
-                acc = RCa[i, Col1];
+                string acc = RCa[i, Col1];
                 RCa[i, Col1] = RCa[i, Col2];
                 RCa[i, Col2] = acc;
             }
@@ -1557,8 +1553,7 @@ namespace CymeVio
             {
                 for (int i = 1; i < 10; i++)
                 {
-                    string acc = "";
-                    acc = RCa[i, Block1];
+                    string acc = RCa[i, Block1];
                     RCa[i, Block1] = RCa[i, Block2];
                     RCa[i, Block2] = acc;
                     acc = RCa[i, Block1 + 1];
@@ -1572,8 +1567,7 @@ namespace CymeVio
             }
             for (int i = 1; i < 10; i++)
             {
-                string acc = "";
-                acc = RCa[Block1, i];
+                string acc = RCa[Block1, i];
                 RCa[Block1, i] = RCa[Block2, i];
                 RCa[Block2, i] = acc;
                 acc = RCa[Block1 + 1, i];
@@ -2152,7 +2146,6 @@ namespace CymeVio
         private void pbPrint_Click(object sender, EventArgs e)
         {
             LoadArray();
-            PrintDocument myPrintDocument = new PrintDocument();
             PrintText();
         }
         /// <summary>
@@ -2166,8 +2159,6 @@ namespace CymeVio
                 PrintDocument myPrintDocument = new PrintDocument();
 
                 myPrintDocument.PrintPage += new PrintPageEventHandler( GoHardCopy);
-                PrintDialog MyPrintDialog = new PrintDialog();
-                MyPrintDialog.Document = myPrintDocument;
 
                 myPrintDocument.Print();
             }
@@ -2187,12 +2178,10 @@ namespace CymeVio
             // Create the printing font.
             Font myFont = new Font("Comic Sans MS", 11);
 
-            StringFormat drawFormat = new StringFormat();
             float yPos = 3.0F;
           
             float leftMargin = 16.0f;
             
-            SolidBrush myBrush = new SolidBrush(Color.Black);
             e.Graphics.DrawString(this.Text,myFont, Brushes.Black,leftMargin,yPos);
 
             Pen pen= new Pen(Color.Black, 2);
@@ -2244,8 +2233,6 @@ namespace CymeVio
                 }
             }
             pen.Dispose();
-            myBrush.Dispose();
-            drawFormat.Dispose();
             myFont.Dispose();
         }
 
@@ -2474,7 +2461,6 @@ namespace CymeVio
                             // second candidate. Setting c to 10 leaves both loops.
                             if (RCa[c, r].Length == 2)
                             {
-                                string str = RCa[c, r].Substring(0, 1);
                                 RCa[c, r] = RCa[c, r].Substring(1, 1);
                                 MoveBackToScreen();
                                 c = 10;
