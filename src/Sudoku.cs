@@ -560,15 +560,15 @@ namespace CymeVio
         /// </summary>
         private string[,] CopyArray(string[,] InArray)
         {
-            string[,] RCaRow = new string[10, 10];
+            string[,] RCaCopy = new string[10, 10];
             for (int c = 1; c < 10; c++)
             {
                 for (int r = 1; r < 10; r++)
                 {
-                    RCaRow[c, r] = InArray[c, r];
+                    RCaCopy[c, r] = InArray[c, r];
                 }
             }
-            return RCaRow;
+            return RCaCopy;
         }
 
         /// <summary>
@@ -2186,16 +2186,16 @@ namespace CymeVio
 
             Pen pen= new Pen(Color.Black, 2);
             int cellsize=35;
-            int lnthtopbtm = 120;
-            int lncol = 110;
+            int gridTop = 120;
+            int gridLeft = 110;
 
 
             
-            Point[] outl = {new Point(lncol, lnthtopbtm),
-                                  new Point(lncol+cellsize*9, lnthtopbtm),
-                                  new Point(lncol+cellsize*9, lnthtopbtm+cellsize*9),
-                                  new Point(lncol, lnthtopbtm+cellsize*9),
-                                  new Point(lncol, lnthtopbtm)
+            Point[] outl = {new Point(gridLeft, gridTop),
+                                  new Point(gridLeft+cellsize*9, gridTop),
+                                  new Point(gridLeft+cellsize*9, gridTop+cellsize*9),
+                                  new Point(gridLeft, gridTop+cellsize*9),
+                                  new Point(gridLeft, gridTop)
             };
             e.Graphics.DrawLines(pen, outl);
 
@@ -2208,15 +2208,15 @@ namespace CymeVio
                     pen = new Pen(Color.Black, 2);
                 else
                     pen = new Pen(Color.Gray, 1);
-                e.Graphics.DrawLine(pen, lncol, lnthtopbtm + i * cellsize
-                                       , lncol+cellsize*9, lnthtopbtm + i * cellsize);
-                e.Graphics.DrawLine(pen, lncol + i * cellsize, lnthtopbtm
-                                       , lncol+ i * cellsize, lnthtopbtm + cellsize*9);
+                e.Graphics.DrawLine(pen, gridLeft, gridTop + i * cellsize
+                                       , gridLeft+cellsize*9, gridTop + i * cellsize);
+                e.Graphics.DrawLine(pen, gridLeft + i * cellsize, gridTop
+                                       , gridLeft+ i * cellsize, gridTop + cellsize*9);
            }
             
             // Text is inset by a third of a cell, 35 / 3 = 11 with integer division. Example: cell
             // (1, 1) text starts at (121, 131). The first index c gives the x position.
-            int middle = cellsize / 3;
+            int inset = cellsize / 3;
 
             for (int c = 1; c < 10; c++)
             {
@@ -2225,10 +2225,10 @@ namespace CymeVio
                     if (RCa[c, r].Trim().Length == 1)
                     {
                         e.Graphics.DrawString(RCa[c, r], myFont, Brushes.Black
-                            , new Rectangle(lncol + ((c * cellsize)-cellsize)+middle
-                                                    , lnthtopbtm  + ((r * cellsize) - cellsize)+middle
-                                                    , lncol + c*cellsize
-                                                    , lnthtopbtm  + r*cellsize));
+                            , new Rectangle(gridLeft + ((c * cellsize)-cellsize)+inset
+                                                    , gridTop  + ((r * cellsize) - cellsize)+inset
+                                                    , gridLeft + c*cellsize
+                                                    , gridTop  + r*cellsize));
                     }
                 }
             }
@@ -2417,29 +2417,29 @@ namespace CymeVio
         }
         /// <summary>
         /// Finishes the seeded grid with up to 50 Solve steps, guessing on stalls and stepping back
-        /// on errors. array is a stack of grids to return to. Solve reads the grid from the text
-        /// boxes, so every change made here is written to the screen before the next step. Solve
-        /// also records Back-up snapshots along the way.
+        /// on errors. savedGrids is a stack of grids to return to. Solve reads the grid from the
+        /// text boxes, so every change made here is written to the screen before the next step.
+        /// Solve also records Back-up snapshots along the way.
         /// </summary>
         private bool CompletePuzzle()
         {
-            System.Collections.Generic.List<string[,]> array = new System.Collections.Generic.List<string[,]>();
-            array.Add(CopyArray(RCa));
+            System.Collections.Generic.List<string[,]> savedGrids = new System.Collections.Generic.List<string[,]>();
+            savedGrids.Add(CopyArray(RCa));
             _bChanged = true;
             for(int i=0;i<50;i++)
             {
                 Solve(false);
                 if(AreThereErrors())
                 {
-                    if(array.Count <1)
+                    if(savedGrids.Count <1)
                     {
                         MoveBackToScreen();
                         return false;
                     }
                     // Go back to the latest saved grid and drop it from the stack.
-                    RCa = CopyArray(array[array.Count-1]);
+                    RCa = CopyArray(savedGrids[savedGrids.Count-1]);
                     MoveBackToScreen();
-                    array.RemoveAt(array.Count-1);
+                    savedGrids.RemoveAt(savedGrids.Count-1);
                 }
                 if (_bChanged)
                 {
@@ -2452,7 +2452,7 @@ namespace CymeVio
                         MoveBackToScreen();
                         return true;
                     }
-                    array.Add(CopyArray(RCa));
+                    savedGrids.Add(CopyArray(RCa));
                     for (int c = 1; c < 10; c++)
                     {
                         for (int r = 1; r < 10; r++)
