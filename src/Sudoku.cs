@@ -1599,7 +1599,7 @@ namespace CymeVio
         /// Each literal holds 81 entries, nine per screen row. Clears _bHaveBackUp so the next
         /// Solve takes a fresh Restart copy.
         /// </summary>
-        private void TestArray()
+        private void LoadBuiltInPuzzle()
         {
             _bHaveBackUp = false;
             if (nWhich == 1)
@@ -2343,7 +2343,7 @@ namespace CymeVio
             else
             {
                 this.Text = "Sudoku Cheater";
-                TestArray();
+                LoadBuiltInPuzzle();
             }
             SwapStuff();
             
